@@ -51,13 +51,13 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @".\Tc_setup.exe");
+                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Tc_setup.exe");
                 if (fine == true)
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
                     Thread.Sleep(1000);
-                    Process.Start(Application.StartupPath + @".\Tc_setup.exe");
+                    Process.Start(Application.StartupPath + @"\Tc_setup.exe");
                     this.TopMost = false;
                     Application.DoEvents();
                     Application.Exit();
@@ -103,13 +103,13 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @".\Together_setup.exe");
+                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Together_setup.exe");
                 if (fine == true)
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
                     Thread.Sleep(1000);
-                    Process.Start(Application.StartupPath + @".\Together_setup.exe");
+                    Process.Start(Application.StartupPath + @"\Together_setup.exe");
                     this.TopMost = false;
                     Application.DoEvents();
                     Application.Exit();
@@ -155,13 +155,13 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @".\Together-Lanlenix2023-Tc_setup.exe");
+                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Together-Lanlenix2023-Tc_setup.exe");
                 if (fine == true)
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
                     Thread.Sleep(1000);
-                    Process.Start(Application.StartupPath + @".\Together-Lanlenix2023-Tc_setup.exe");
+                    Process.Start(Application.StartupPath + @"\Together-Lanlenix2023-Tc_setup.exe");
                     this.TopMost = false;
                     Application.DoEvents();
                     Application.Exit();
@@ -369,13 +369,13 @@ namespace ZenraNia
             DownloaderLabel1.Text = "quarivio 투게더를 최신버전으로 업데이트 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @".\UpdateTogether.exe");
+                var fine = FileDownload(DownUrl, Application.StartupPath + @"\UpdateTogether.exe");
                 if (fine == true)
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 이지에듀투게더를 업데이트 합니다. ";
                     Application.DoEvents();
                     Thread.Sleep(1000);
-                    Process.Start(Application.StartupPath + @".\UpdateTogether.exe");
+                    Process.Start(Application.StartupPath + @"\UpdateTogether.exe");
                     this.TopMost = false;
                     WriteRegKey(@"Software\LanlenixInfo\LanlenixTogether", @"투게더업데이트", "성공");
                     WriteRegKey(@"Software\LanlenixInfo\LanlenixTogether", @"투게더업데이트실패횟수", "0");
