@@ -402,6 +402,11 @@ namespace ZenraNia
 
         private void FormDown_shown(object sender, EventArgs e)
         {
+            if (Interaction.Command() == "/update")
+            {
+                Panel1.Visible = true;
+                서버업데이트();
+            }
         }
         private bool FileDownload(string URL, string FileName)
         {
