@@ -18,6 +18,7 @@ namespace ZenraNia
         }
 
         // Moves the borderless window by the cursor while the left button stays down, as a title bar would.
+        // The MouseMove events that DoEvents pumps meanwhile call it again: those start no second drag.
         public static void ControlDrag(int handle)
         {
             if (Dragging)

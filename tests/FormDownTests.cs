@@ -27,8 +27,10 @@ public class FormDownTests
         var deadline = DateTime.Now.AddSeconds(60);
         while (!process.WaitForExit(10) && DateTime.Now < deadline)
             Application.DoEvents();
-        if (!process.HasExited)
+        var exited = process.HasExited;
+        if (!exited)
             process.Kill();
+        Assert.True(exited);
         Assert.Equal(0, process.ExitCode);
     }
 
