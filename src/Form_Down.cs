@@ -411,12 +411,14 @@ namespace ZenraNia
         private bool FileDownload(string URL, string FileName)
         {
             bool ResultValue;
+            FileStream fileStream = null;
+            Stream httpResponseStream = null;
             try
             {
                 HttpWebRequest HttpWebReq;
                 HttpWebResponse HttpWebRes;
                 var byteBuffer = new byte[4096];
-                var fileStream = new FileStream(FileName, FileMode.Create);
+                fileStream = new FileStream(FileName, FileMode.Create);
                 DownloaderLabel2.Text = "서버 접속중..";
                 Application.DoEvents();
                 Thread.Sleep(500);
@@ -425,7 +427,7 @@ namespace ZenraNia
                 Application.DoEvents();
                 Thread.Sleep(500);
                 HttpWebRes = (HttpWebResponse)HttpWebReq.GetResponse();
-                var httpResponseStream = HttpWebReq.GetResponse().GetResponseStream();
+                httpResponseStream = HttpWebReq.GetResponse().GetResponseStream();
                 int DownloadFileSize;
                 DownloadFileSize = (int)HttpWebRes.ContentLength;
                 DownloaderLabel2.Text = "다운로드중..";
@@ -454,6 +456,8 @@ namespace ZenraNia
             }
             catch (Exception ex)
             {
+                httpResponseStream?.Close();
+                fileStream?.Close();
                 Interaction.MsgBox("다운로드 실패. 설치를 종료합니다.");
                 DownloaderLabel2.Text = "다운로드 실패";
                 Application.DoEvents();
