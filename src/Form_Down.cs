@@ -5,13 +5,11 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 
 namespace ZenraNia
 {
-    [DesignerGenerated()]
     public partial class Form_Down : System.Windows.Forms.Form
     {
         public Form_Down()
@@ -26,7 +24,6 @@ namespace ZenraNia
             this.TopMost = true;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 투클설치()
         {
             if (Directory.Exists(Application.StartupPath + @"\"))
@@ -78,7 +75,6 @@ namespace ZenraNia
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 투게더설치()
         {
             if (Directory.Exists(Application.StartupPath + @"\"))
@@ -130,7 +126,6 @@ namespace ZenraNia
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 전체설치()
         {
             if (Directory.Exists(Application.StartupPath + @"\"))
@@ -182,7 +177,6 @@ namespace ZenraNia
 
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 서버업데이트()
         {
             if (Directory.Exists(Application.StartupPath + @"\"))
@@ -513,13 +507,11 @@ namespace ZenraNia
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Button1_Click(object sender, EventArgs e)
         {
             ProjectData.EndApp();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Label2_Click(object sender, EventArgs e)
         {
             ProjectData.EndApp();
