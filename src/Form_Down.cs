@@ -48,8 +48,7 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Tc_setup.exe");
-                if (fine == true)
+                if (FileDownload(DownUrl, Application.StartupPath + @"\Tc_setup.exe"))
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
@@ -99,8 +98,7 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Together_setup.exe");
-                if (fine == true)
+                if (FileDownload(DownUrl, Application.StartupPath + @"\Together_setup.exe"))
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
@@ -150,8 +148,7 @@ namespace ZenraNia
             DownloaderLabel1.Text = "프로그램 설치를 위해 프로그램을 다운로드 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @"\Together-Lanlenix2023-Tc_setup.exe");
-                if (fine == true)
+                if (FileDownload(DownUrl, Application.StartupPath + @"\Together-Lanlenix2023-Tc_setup.exe"))
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 프로그램 설치를 시작합니다. ";
                     Application.DoEvents();
@@ -188,11 +185,10 @@ namespace ZenraNia
             }
 
             var wc = new WebClient();
-            string temp;
-            temp = Strings.Format(DateAndTime.Now, "HHmm");
+            string temp = Strings.Format(DateAndTime.Now, "HHmm");
             temp = Strings.Mid(temp, 4, 1);
 
-            switch (temp ?? "")
+            switch (temp)
             {
                 case "0":
                     {
@@ -363,8 +359,7 @@ namespace ZenraNia
             DownloaderLabel1.Text = "quarivio 투게더를 최신버전으로 업데이트 하고 있습니다.  ";
             try
             {
-                var fine = FileDownload(DownUrl, Application.StartupPath + @"\UpdateTogether.exe");
-                if (fine == true)
+                if (FileDownload(DownUrl, Application.StartupPath + @"\UpdateTogether.exe"))
                 {
                     DownloaderLabel1.Text = "다운로드를 완료 했습니다. 이지에듀투게더를 업데이트 합니다. ";
                     Application.DoEvents();
@@ -409,25 +404,22 @@ namespace ZenraNia
             Stream httpResponseStream = null;
             try
             {
-                HttpWebRequest HttpWebReq;
-                HttpWebResponse HttpWebRes;
                 var byteBuffer = new byte[4096];
                 fileStream = new FileStream(FileName, FileMode.Create);
                 DownloaderLabel2.Text = "서버 접속중..";
                 Application.DoEvents();
                 Thread.Sleep(500);
-                HttpWebReq = (HttpWebRequest)WebRequest.Create(URL);
+                var HttpWebReq = (HttpWebRequest)WebRequest.Create(URL);
                 DownloaderLabel2.Text = "정보 수신중..";
                 Application.DoEvents();
                 Thread.Sleep(500);
-                HttpWebRes = (HttpWebResponse)HttpWebReq.GetResponse();
-                httpResponseStream = HttpWebReq.GetResponse().GetResponseStream();
-                int DownloadFileSize;
-                DownloadFileSize = (int)HttpWebRes.ContentLength;
+                var HttpWebRes = (HttpWebResponse)HttpWebReq.GetResponse();
+                httpResponseStream = HttpWebRes.GetResponseStream();
+                int DownloadFileSize = (int)HttpWebRes.ContentLength;
                 DownloaderLabel2.Text = "다운로드중..";
                 Application.DoEvents();
                 Thread.Sleep(500);
-                int nReadDataSize = default;
+                int nReadDataSize = 0;
                 int nDataSize;
                 do
                 {
