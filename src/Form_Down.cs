@@ -423,7 +423,7 @@ namespace ZenraNia
                 int nDataSize;
                 do
                 {
-                    nDataSize = httpResponseStream.Read(byteBuffer, 0, 4096);
+                    nDataSize = httpResponseStream.Read(byteBuffer, 0, byteBuffer.Length);
                     fileStream.Write(byteBuffer, 0, nDataSize);
                     nReadDataSize = nReadDataSize + nDataSize;
                     if (DownloadFileSize > 0)
