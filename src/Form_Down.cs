@@ -512,13 +512,13 @@ namespace ZenraNia
         private void PictureBox_Title_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
-                ControlDrag((int)Handle);
+                ControlDrag(Handle);
         }
 
         private void Panel_Main_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
-                ControlDrag((int)Handle);
+                ControlDrag(Handle);
         }
     }
 }

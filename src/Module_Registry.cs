@@ -19,12 +19,12 @@ namespace ZenraNia
 
         // Moves the borderless window by the cursor while the left button stays down, as a title bar would.
         // The MouseMove events that DoEvents pumps meanwhile call it again: those start no second drag.
-        public static void ControlDrag(int handle)
+        public static void ControlDrag(IntPtr handle)
         {
             if (Dragging)
                 return;
             Dragging = true;
-            var form = Control.FromHandle((IntPtr)handle);
+            var form = Control.FromHandle(handle);
             var offset = new Size(Control.MousePosition.X - form.Left, Control.MousePosition.Y - form.Top);
             while (Control.MouseButtons == MouseButtons.Left)
             {
