@@ -26,10 +26,7 @@ namespace ZenraNia
 
         private void 투클설치()
         {
-            if (Directory.Exists(Application.StartupPath + @"\"))
-            {
-            }
-            else
+            if (!Directory.Exists(Application.StartupPath + @"\"))
             {
                 Directory.CreateDirectory(Application.StartupPath + @"\");
             }
@@ -76,10 +73,7 @@ namespace ZenraNia
 
         private void 투게더설치()
         {
-            if (Directory.Exists(Application.StartupPath + @"\"))
-            {
-            }
-            else
+            if (!Directory.Exists(Application.StartupPath + @"\"))
             {
                 Directory.CreateDirectory(Application.StartupPath + @"\");
             }
@@ -126,10 +120,7 @@ namespace ZenraNia
 
         private void 전체설치()
         {
-            if (Directory.Exists(Application.StartupPath + @"\"))
-            {
-            }
-            else
+            if (!Directory.Exists(Application.StartupPath + @"\"))
             {
                 Directory.CreateDirectory(Application.StartupPath + @"\");
             }
@@ -176,10 +167,7 @@ namespace ZenraNia
 
         private void 서버업데이트()
         {
-            if (Directory.Exists(Application.StartupPath + @"\"))
-            {
-            }
-            else
+            if (!Directory.Exists(Application.StartupPath + @"\"))
             {
                 Directory.CreateDirectory(Application.StartupPath + @"\");
             }
